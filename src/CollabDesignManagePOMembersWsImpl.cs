@@ -79,7 +79,7 @@ namespace com.tellenix_systemes.collabdesignmanagepomemberswsimpl
             // ObjectImpl.clone is called first and its result discarded, so any exception it
             // throws, declared here as CloneNotSupportedException, stops the copy before
             // base.MemberwiseClone runs.
-            ObjectImpl.clone((object)this);
+            ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
@@ -88,7 +88,7 @@ namespace com.tellenix_systemes.collabdesignmanagepomemberswsimpl
         {
             // Delegates to the J# runtime, so the text follows the Java Object.toString form
             // rather than the .NET default type name.
-            return ObjectImpl.jloToString((object)this);
+            return ObjectImpl.jloToString(this);
         }
     }
 }
