@@ -40,8 +40,7 @@ namespace com.tellenix_systemes.collabdesignmanagepomemberswsimpl
             CollabDesignAccessService accessService = DataAccessFactory.getAccess();
             // The result is written into the caller's iData replica; this method only passes back
             // the Status it gets.
-            Status status = accessService.getPOMembersInformation(iSessionId, iUserIdentifier, iData);
-            return status;
+            return accessService.getPOMembersInformation(iSessionId, iUserIdentifier, iData);
         }
 
         /// <summary>
@@ -68,8 +67,7 @@ namespace com.tellenix_systemes.collabdesignmanagepomemberswsimpl
             CollabDesignAccessService accessService = DataAccessFactory.getAccess();
             // The query results come back through the holder oResults, not through the return
             // value; the returned Status only reports the outcome.
-            Status status = accessService.queryPOMembers(iSessionId, iSelectExpression, oResults);
-            return status;
+            return accessService.queryPOMembers(iSessionId, iSelectExpression, oResults);
         }
 
         [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
